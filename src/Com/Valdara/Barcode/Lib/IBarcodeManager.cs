@@ -8,7 +8,7 @@ namespace Com.Valdara.Barcode.Lib
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valdara.barcode.lib']/interface[@name='IBarcodeManager']"
 	[Register ("com/valdara/barcode/lib/IBarcodeManager", "", "Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker")]
-	public partial interface IBarcodeManager : IJavaObject, IJavaPeerable {
+	public partial interface IBarcodeManager : IJavaObject, IJavaPeerable, global::Android.OS.IInterface {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valdara.barcode.lib']/interface[@name='IBarcodeManager']/method[@name='disableBarcodeKeyboard' and count(parameter)=0]"
 		[Register ("disableBarcodeKeyboard", "()V", "GetDisableBarcodeKeyboardHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
@@ -39,27 +39,34 @@ namespace Com.Valdara.Barcode.Lib
 		void RegisterBarcodeEventListener (IBarcodeEventListener? p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valdara.barcode.lib']/interface[@name='IBarcodeManager']/method[@name='getFocussedActivity' and count(parameter)=0]"
-		[Register ("getFocussedActivity", "()Ljava/lang/String;", "GetGetFocussedActivityHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 		string? FocussedActivity {
+			// The Java name and JNI signature here must stay in step with the strings
+			// IBarcodeManagerInvoker passes to GetMethodID. "()Ljava/lang/String;" means no
+			// arguments and a String result, which may be null.
+			[Register ("getFocussedActivity", "()Ljava/lang/String;", "GetGetFocussedActivityHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valdara.barcode.lib']/interface[@name='IBarcodeManager']/method[@name='isBarcodeKeyboardEnabled' and count(parameter)=0]"
-		[Register ("isBarcodeKeyboardEnabled", "()Z", "GetIsBarcodeKeyboardEnabledHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 		bool IsBarcodeKeyboardEnabled {
+			// "()Z" is a method with no arguments returning a Java boolean. The Java is-method is
+			// exposed as a read-only C# property.
+			[Register ("isBarcodeKeyboardEnabled", "()Z", "GetIsBarcodeKeyboardEnabledHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valdara.barcode.lib']/interface[@name='IBarcodeManager']/method[@name='isBarcodeReaderEnabled' and count(parameter)=0]"
-		[Register ("isBarcodeReaderEnabled", "()Z", "GetIsBarcodeReaderEnabledHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 		bool IsBarcodeReaderEnabled {
+			// The third Register part names the static handler and the assembly that holds it.
+			// Renaming that handler without changing this string breaks the callback binding.
+			[Register ("isBarcodeReaderEnabled", "()Z", "GetIsBarcodeReaderEnabledHandler:Com.Valdara.Barcode.Lib.IBarcodeManagerInvoker, Valdara.JavaBinding")]
 			get;
 		}
 
 	}
 
 	[global::Android.Runtime.Register ("com/valdara/barcode/lib/IBarcodeManager", DoNotGenerateAcw=true)]
-	internal partial class IBarcodeManagerInvoker : global::Java.Lang.Object, IBarcodeManager {
+	internal partial class IBarcodeManagerJniInvoker : global::Java.Lang.Object, IBarcodeManager {
 
 		/// <summary>
 		/// Looked up once per process and kept as a global reference. Only Validate uses it, to
@@ -76,7 +83,7 @@ namespace Com.Valdara.Barcode.Lib
 		}
 
 		protected override global::System.Type ThresholdType {
-			get { return typeof (IBarcodeManagerInvoker); }
+			get { return typeof (IBarcodeManagerJniInvoker); }
 		}
 
 		/// <summary>
@@ -120,7 +127,7 @@ namespace Com.Valdara.Barcode.Lib
 		/// is then fetched as a local reference, promoted to a global one that outlives the current
 		/// JNI frame, and the local is freed at once.
 		/// </summary>
-		public IBarcodeManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IBarcodeManagerJniInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -398,6 +405,14 @@ namespace Com.Valdara.Barcode.Lib
 					id_isBarcodeReaderEnabled = JNIEnv.GetMethodID (class_ref, "isBarcodeReaderEnabled", "()Z");
 				return JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_isBarcodeReaderEnabled);
 			}
+		}
+
+		static IntPtr id_asBinder;
+		public global::Android.OS.IBinder? AsBinder ()
+		{
+			if (id_asBinder == IntPtr.Zero)
+				id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+			return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
