@@ -69,5 +69,32 @@ namespace Valdara.JavaBinding.Tests {
 			Assert.Equal (3, data.Received.Count);
 			Assert.Equal (2, listener.Labels.Count);
 		}
+
+		[Fact]
+		public void BarcodeAvailableHearsEachDecodeUntilItsLastHandlerGoes ()
+		{
+			var data = new Receiver (BarcodeManager.DataIntent, BarcodeManager.ScanDataExtra);
+			var first = new System.Collections.Generic.List<string?> ();
+			var second = new System.Collections.Generic.List<string?> ();
+			System.EventHandler<BarcodeManager.BarcodeEventArgs> one = (sender, e) => {
+				Assert.Same (manager, sender);
+				first.Add (e.P0);
+			};
+			System.EventHandler<BarcodeManager.BarcodeEventArgs> two = (sender, e) => second.Add (e.P0);
+			foreach (var label in new [] { "4006381333931", "9780201633610", "5901234123457" })
+				Scanner.Labels.Enqueue (label);
+			manager.EnableBarcodeReader (Application.Context);
+			manager.BarcodeAvailable += one;
+			manager.BarcodeAvailable += two;
+			manager.DoDecode ();
+			manager.BarcodeAvailable -= one;
+			manager.DoDecode ();
+			manager.BarcodeAvailable -= two;
+			// The implementor is released: were it still registered, Java's call would find no peer and throw.
+			manager.DoDecode ();
+			Assert.Equal (new [] { "4006381333931" }, first);
+			Assert.Equal (new [] { "4006381333931", "9780201633610" }, second);
+			Assert.Equal (3, data.Received.Count);
+		}
 	}
 }

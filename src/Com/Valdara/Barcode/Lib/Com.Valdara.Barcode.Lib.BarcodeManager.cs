@@ -411,6 +411,37 @@ namespace Com.Valdara.Barcode.Lib {
 			}
 		}
 
+#region "Event implementation for Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListener"
+
+		/// <summary>
+		/// The one implementor that all BarcodeAvailable handlers share while any is attached.
+		/// </summary>
+		WeakReference? weak_implementor_RegisterBarcodeListener;
+
+		private global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListenerImplementor __CreateIBarcodeListenerImplementor ()
+		{
+			return new global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListenerImplementor (this);
+		}
+
+		public event EventHandler<global::Com.Valdara.Barcode.Lib.BarcodeManager.BarcodeEventArgs> BarcodeAvailable {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListener, global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListenerImplementor>(
+						ref weak_implementor_RegisterBarcodeListener,
+						__CreateIBarcodeListenerImplementor,
+						RegisterBarcodeListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListener, global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListenerImplementor>(
+						ref weak_implementor_RegisterBarcodeListener,
+						global::Com.Valdara.Barcode.Lib.BarcodeManager.IBarcodeListenerImplementor.__IsEmpty,
+						UnregisterBarcodeListener,
+						__h => __h.Handler -= value);
+			}
+		}
+
+#endregion
+
 		/// <summary>
 		/// The third argument names the invoker type used when Java hands back a listener that was
 		/// not implemented in managed code.
