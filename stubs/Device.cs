@@ -14,7 +14,12 @@ namespace StandIn {
 		public static string? FocussedActivity { get; set; }
 
 		/// <summary>Starts the device anew: a fresh barcode service registered as "barcode", reader and keyboard off, no label, no activity in focus, no receiver.</summary>
-		public static void Restart () => Device.Start ();
+		public static void Restart ()
+		{
+			Labels.Clear ();
+			FocussedActivity = null;
+			Device.Start ();
+		}
 	}
 
 	static class Device {
@@ -33,10 +38,9 @@ namespace StandIn {
 			public readonly List<JavaObject> Listeners = new ();
 		}
 
+		/// <summary>The device starts: its barcode service registers as "barcode"; no receiver is registered yet.</summary>
 		public static void Start ()
 		{
-			Scanner.Labels.Clear ();
-			Scanner.FocussedActivity = null;
 			receivers.Clear ();
 			services.Clear ();
 			services ["barcode"] = (New ("android/device/BarcodeService", new BarcodeService ()), true);
