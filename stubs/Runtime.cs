@@ -265,6 +265,35 @@ namespace Java.Interop {
 			return null;
 		}
 	}
+
+	/// <summary>Joins a C# event to the one Java listener (implementor) that its handlers share.</summary>
+	public static class EventHelper {
+		/// <summary>Creates and registers the implementor on the first handler, then adds the handler to it.</summary>
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : global::Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor current) {
+				current = creator ();
+				implementor = new WeakReference (current, true);
+				setListener (current);
+			}
+			add (current);
+		}
+
+		/// <summary>Removes the handler; once the implementor is empty, unregisters and releases it.</summary>
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : global::Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor current)
+				return;
+			remove (current);
+			if (!empty (current))
+				return;
+			unsetListener (current);
+			implementor = null;
+			current.Dispose ();
+		}
+	}
 }
 
 namespace Java.Lang {
@@ -329,38 +358,6 @@ namespace Java.Lang {
 				obj.Peer = null;
 			Vm.Delete (Handle);
 			Handle = IntPtr.Zero;
-		}
-	}
-}
-
-namespace Java.Interop {
-
-	/// <summary>Joins a C# event to the one Java listener (implementor) that its handlers share.</summary>
-	public static class EventHelper {
-		/// <summary>Creates and registers the implementor on the first handler, then adds the handler to it.</summary>
-		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
-			where TImplementor : global::Java.Lang.Object, TInterface
-		{
-			if (implementor?.Target is not TImplementor current) {
-				current = creator ();
-				implementor = new WeakReference (current, true);
-				setListener (current);
-			}
-			add (current);
-		}
-
-		/// <summary>Removes the handler; once the implementor is empty, unregisters and releases it.</summary>
-		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
-			where TImplementor : global::Java.Lang.Object, TInterface
-		{
-			if (implementor?.Target is not TImplementor current)
-				return;
-			remove (current);
-			if (!empty (current))
-				return;
-			unsetListener (current);
-			implementor = null;
-			current.Dispose ();
 		}
 	}
 }
