@@ -311,11 +311,11 @@ namespace Com.Valdara.Barcode.Lib
 #pragma warning restore 0169
 
 		/// <summary>
-		/// Method IDs are looked up lazily on the first call and cached for all instances; zero
-		/// means not yet resolved. The descriptor must match the Java method exactly: "()V" means
+		/// Method IDs are looked up lazily on the first call and cached per instance, since each is
+		/// resolved against that instance's class_ref; zero means not yet resolved. The descriptor must match the Java method exactly: "()V" means
 		/// no arguments and a void return.
 		/// </summary>
-		static IntPtr id_disableBarcodeKeyboard;
+		IntPtr id_disableBarcodeKeyboard;
 		public void DisableBarcodeKeyboard ()
 		{
 			if (id_disableBarcodeKeyboard == IntPtr.Zero)
@@ -323,7 +323,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_disableBarcodeKeyboard);
 		}
 
-		static IntPtr id_disableBarcodeReader;
+		IntPtr id_disableBarcodeReader;
 		public void DisableBarcodeReader ()
 		{
 			if (id_disableBarcodeReader == IntPtr.Zero)
@@ -331,7 +331,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_disableBarcodeReader);
 		}
 
-		static IntPtr id_doDecode;
+		IntPtr id_doDecode;
 		public void DoDecode ()
 		{
 			if (id_doDecode == IntPtr.Zero)
@@ -339,7 +339,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_doDecode);
 		}
 
-		static IntPtr id_enableBarcodeKeyboard;
+		IntPtr id_enableBarcodeKeyboard;
 		public void EnableBarcodeKeyboard ()
 		{
 			if (id_enableBarcodeKeyboard == IntPtr.Zero)
@@ -347,7 +347,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_enableBarcodeKeyboard);
 		}
 
-		static IntPtr id_enableBarcodeReader;
+		IntPtr id_enableBarcodeReader;
 		public void EnableBarcodeReader ()
 		{
 			if (id_enableBarcodeReader == IntPtr.Zero)
@@ -355,7 +355,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_enableBarcodeReader);
 		}
 
-		static IntPtr id_injectBarcode_Ljava_lang_String_;
+		IntPtr id_injectBarcode_Ljava_lang_String_;
 		public void InjectBarcode (string? p0)
 		{
 			if (id_injectBarcode_Ljava_lang_String_ == IntPtr.Zero)
@@ -367,7 +367,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static IntPtr id_registerBarcodeEventListener_Lcom_valdara_barcode_lib_IBarcodeEventListener_;
+		IntPtr id_registerBarcodeEventListener_Lcom_valdara_barcode_lib_IBarcodeEventListener_;
 		public void RegisterBarcodeEventListener (IBarcodeEventListener? p0)
 		{
 			if (id_registerBarcodeEventListener_Lcom_valdara_barcode_lib_IBarcodeEventListener_ == IntPtr.Zero)
@@ -377,7 +377,7 @@ namespace Com.Valdara.Barcode.Lib
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_registerBarcodeEventListener_Lcom_valdara_barcode_lib_IBarcodeEventListener_, new JValue (p0));
 		}
 
-		static IntPtr id_getFocussedActivity;
+		IntPtr id_getFocussedActivity;
 		public string? FocussedActivity {
 			get {
 				if (id_getFocussedActivity == IntPtr.Zero)
@@ -388,7 +388,7 @@ namespace Com.Valdara.Barcode.Lib
 			}
 		}
 
-		static IntPtr id_isBarcodeKeyboardEnabled;
+		IntPtr id_isBarcodeKeyboardEnabled;
 		public bool IsBarcodeKeyboardEnabled {
 			get {
 				if (id_isBarcodeKeyboardEnabled == IntPtr.Zero)
@@ -398,7 +398,7 @@ namespace Com.Valdara.Barcode.Lib
 			}
 		}
 
-		static IntPtr id_isBarcodeReaderEnabled;
+		IntPtr id_isBarcodeReaderEnabled;
 		public bool IsBarcodeReaderEnabled {
 			get {
 				if (id_isBarcodeReaderEnabled == IntPtr.Zero)
@@ -407,7 +407,7 @@ namespace Com.Valdara.Barcode.Lib
 			}
 		}
 
-		static IntPtr id_asBinder;
+		IntPtr id_asBinder;
 		public global::Android.OS.IBinder? AsBinder ()
 		{
 			if (id_asBinder == IntPtr.Zero)
